@@ -14,6 +14,9 @@ namespace DSO
     [ComImport, ClassInterface((short)0), Guid("442F2D8E-2669-4AEA-B45A-675C7DBF5C82")]
     public class ColumnClass : _Column, Column, _ICommon, POMInterfaces._IOlapObject
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _Column._VtblGap7_6();
+
         // Methods
         [DispId(0x6803003E), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
@@ -119,6 +122,12 @@ namespace DSO
         public virtual extern bool get_Valid();
 
         #region IOlapObject Members
+
+        extern bool POMInterfaces._IOlapObject.Valid
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         /// <summary>
         /// Explicit implementation: reachable only through a _IOlapObject reference, separate from

@@ -10,6 +10,11 @@ namespace DSO {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class DBGroupClass : _DBGroup, DBGroup, POMInterfaces._IOlapObject, _ICommon, _Role, POMInterfaces._IOlapRole {
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void _DBGroup._VtblGap7_12();
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void _DBGroup._VtblGap43_12();
+
         /// <summary>
         /// The DispId is what late-bound IDispatch callers use to reach this member. Each DispId
         /// must match the type library, or calls land on the wrong member or fail. Omitting Options

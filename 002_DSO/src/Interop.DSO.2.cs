@@ -21,6 +21,11 @@ namespace DSO
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class CubeMeasureClass : _CubeMeasure, CubeMeasure, POMInterfaces._IOlapMeasure, _ICommon, _Measure, POMInterfaces._IOlapObject
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _CubeMeasure._VtblGap7_12();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _CubeMeasure._VtblGap50_12();
+
         /// <summary>
         /// Getter and setter share one DispId because they are the two halves of one COM property.
         /// If either id changes, late-bound callers reach a different member.
@@ -291,6 +296,13 @@ namespace DSO
     [Guid("B492C3CD-0195-11D2-89BA-00C04FB9898D")]
     public class DBCommandClass : _DBCommand, DBCommand, POMInterfaces._IOlapObject, _ICommon, _Command
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _DBCommand._VtblGap7_9();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _DBCommand._VtblGap43_9();
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _DBCommand._VtblGap53_9();
+
         [DispId(1610809393)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=(MethodCodeType.Native | MethodCodeType.Runtime))]
         public virtual extern void Clone([In, MarshalAs(UnmanagedType.Interface)] _ICommon TargetObject, [In] CloneOptions Options = CloneOptions.cloneMajorChildren);

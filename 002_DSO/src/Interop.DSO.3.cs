@@ -16,6 +16,13 @@ namespace DSO {
     [System.Runtime.InteropServices.GuidAttribute("B492C3B6-0195-11D2-89BA-00C04FB9898D")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     public class DbDimensionClass : _DbDimension, DbDimension, POMInterfaces._IOlapDimension, _ICommon, _Dimension, POMInterfaces._IOlapObject {
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void _DbDimension._VtblGap7_12();
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void _DbDimension._VtblGap68_12();
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void _DbDimension._VtblGap81_12();
+
         
         /// <summary>
         /// This overload binds when the target's static type is _ICommon. A DbDimensionClass

@@ -18,6 +18,9 @@ namespace DSO
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class MiningModelClass : _MiningModel, MiningModel, POMInterfaces._IOlapObject, _ICommon
     {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        extern void _MiningModel._VtblGap7_6();
+
         /// <summary>
         /// Getter and setter share one DispId, so late-bound callers reach both through a single
         /// dispatch property.
@@ -200,6 +203,12 @@ namespace DSO
         [SpecialName]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool get_Valid();
+
+        extern bool POMInterfaces._IOlapObject.Valid
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         
         /// <summary>
         /// Explicit read-only implementation for _IOlapObject; it has no setter, so through this

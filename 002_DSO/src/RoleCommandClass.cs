@@ -22,26 +22,20 @@ namespace DSO
 		/// callers that go through IDispatch.
 		/// </summary>
 		[DispId(1745027130)]
-		public virtual extern bool Valid
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_Valid([In][Out] ref bool p0);
+
+		[DispId(1745027130)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern bool get_Valid();
 
 		[DispId(1745027126)]
-		public virtual extern short Num
-		{
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			[param: In]
-			[param: Out]
-			set;
-			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-			get;
-		}
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern void set_Num([In][Out] ref short p0);
+
+		[DispId(1745027126)]
+		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+		public virtual extern short get_Num();
 
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809408)]
