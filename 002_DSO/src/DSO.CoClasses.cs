@@ -31,6 +31,14 @@ namespace DSO
 	[CoClass(typeof(ServerClass))]
 	public interface Server : _Server
 	{
+		/// <summary>
+		/// The databases of the server.
+		/// </summary>
+		OlapCollection MDStores { get; }
+
+		void Connect([In][Optional] string ServerName);
+
+		void CloseServer();
 	}
 
 	[ComImport]
@@ -38,12 +46,82 @@ namespace DSO
 	[CoClass(typeof(MDStoreClass))]
 	public interface MDStore : _MDStore
 	{
+		string Description { get; set; }
+
+		/// <summary>
+		/// The fact table of a cube.
+		/// </summary>
+		string SourceTable { get; set; }
+
+		string JoinClause { get; set; }
+
+		OlapCollection DataSources { get; }
+
+		OlapCollection Dimensions { get; }
+
+		/// <summary>
+		/// The cubes of a database.
+		/// </summary>
+		OlapCollection MDStores { get; }
+
+		OlapCollection Measures { get; }
+
+		void Update();
 	}
 
 	[ComImport]
 	[Guid("E8AC5818-7127-11D2-8A35-00C04FB9898D")]
 	public interface DataSource : _DataSource
 	{
+		string ConnectionString { get; set; }
+	}
+
+	/// <summary>
+	/// The interfaces from here on have no class in the library: the server hands their objects out
+	/// through its collections.
+	/// </summary>
+	[ComImport]
+	[Guid("21A39861-D87B-44EA-986A-1A0F483B28B4")]
+	public interface Dimension : _Dimension
+	{
+		DataSource DataSource { get; set; }
+
+		string FromClause { get; set; }
+
+		string JoinClause { get; set; }
+
+		OlapCollection Levels { get; }
+	}
+
+	/// <summary>
+	/// A level of a dimension. Its interface id is the project's own.
+	/// </summary>
+	[ComImport]
+	[Guid("132162B2-D891-4885-B961-E4EDC5007680")]
+	public interface Level
+	{
+		string MemberKeyColumn { get; set; }
+
+		string MemberNameColumn { get; set; }
+
+		ADODB.DataTypeEnum ColumnType { get; set; }
+
+		short ColumnSize { get; set; }
+
+		LevelTypes LevelType { get; set; }
+	}
+
+	[ComImport]
+	[Guid("50024343-ED2B-4774-BB9F-38F2605BD288")]
+	public interface Measure : _Measure
+	{
+		string SourceColumn { get; set; }
+
+		ADODB.DataTypeEnum SourceColumnType { get; set; }
+
+		AggregatesTypes AggregateFunction { get; set; }
+
+		string FormatString { get; set; }
 	}
 
 	[ComImport]

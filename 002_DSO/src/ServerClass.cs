@@ -59,6 +59,13 @@ namespace DSO
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern public virtual void CloseServer();
 
+		extern public virtual OlapCollection MDStores
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		/// <summary>
 		/// CreateObject returns the object as IDispatch. Callers cast the result to the interface
 		/// for the requested class type. SubClassType defaults to the value 0, which is shared by
