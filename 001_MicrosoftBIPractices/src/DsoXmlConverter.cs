@@ -113,12 +113,11 @@ namespace Microsoft.BIPractices
 						level.ColumnSize = short.Parse(levelElement.GetAttribute("ColumnSize"));
 					}
 					level.LevelType = (LevelTypes)EnumValue(typeof(LevelTypes), levelElement, "LevelType", "levRegular");
-					levels.Add(levelElement);
-					levels.Add(levelCreated);
+					levels.Add(Result(levelElement, levelCreated));
 				}
 				dimension.Update();
 				Report(dimensionElement, created);
-				ReportAll(levels);
+				WriteAll(levels);
 			}
 
 			foreach (XmlElement cubeElement in databaseElement.SelectNodes("Cube"))
@@ -137,8 +136,7 @@ namespace Microsoft.BIPractices
 				{
 					bool dimensionCreated;
 					FindOrAdd(cube.Dimensions, cubeDimensionElement, out dimensionCreated);
-					children.Add(cubeDimensionElement);
-					children.Add(dimensionCreated);
+					children.Add(Result(cubeDimensionElement, dimensionCreated));
 				}
 				foreach (XmlElement measureElement in cubeElement.SelectNodes("Measure"))
 				{
@@ -148,12 +146,11 @@ namespace Microsoft.BIPractices
 					measure.SourceColumnType = (ADODB.DataTypeEnum)EnumValue(typeof(ADODB.DataTypeEnum), measureElement, "SourceColumnType", "");
 					measure.AggregateFunction = (AggregatesTypes)EnumValue(typeof(AggregatesTypes), measureElement, "AggregateFunction", "aggSum");
 					measure.FormatString = measureElement.GetAttribute("FormatString");
-					children.Add(measureElement);
-					children.Add(measureCreated);
+					children.Add(Result(measureElement, measureCreated));
 				}
 				cube.Update();
 				Report(cubeElement, created);
-				ReportAll(children);
+				WriteAll(children);
 			}
 		}
 
@@ -190,20 +187,24 @@ namespace Microsoft.BIPractices
 			return description;
 		}
 
+		private static string Result(XmlElement element, bool created)
+		{
+			return Describe(element) + (created ? " created." : " updated.");
+		}
+
 		private static void Report(XmlElement element, bool created)
 		{
-			Console.WriteLine(Describe(element) + (created ? " created." : " updated."));
+			Console.WriteLine(Result(element, created));
 		}
 
 		/// <summary>
-		/// Reports the child objects that were saved with their parent, listed as element and
-		/// created flag in turn.
+		/// Writes the results of the child objects, once their parent has saved them.
 		/// </summary>
-		private static void ReportAll(ArrayList children)
+		private static void WriteAll(ArrayList results)
 		{
-			for (int index = 0; index < children.Count; index += 2)
+			foreach (string result in results)
 			{
-				Report((XmlElement)children[index], (bool)children[index + 1]);
+				Console.WriteLine(result);
 			}
 		}
 	}

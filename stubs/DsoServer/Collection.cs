@@ -144,8 +144,6 @@ namespace DsoServer
 		/// the same name for each.
 		/// </summary>
 		public virtual void _VtblGap7_3() { throw new NotSupportedException(); }
-
-
 		public void ReleaseChild(ref object vKey) { throw new NotSupportedException(); }
 		public void InitConsts(ref object ParentObject, ref short ClassType, ref bool AllowWrite, ref short Ordering, ref short SubClassType) { throw new NotSupportedException(); }
 		public void Add(object obj, string sKey, object Before) { throw new NotSupportedException(); }

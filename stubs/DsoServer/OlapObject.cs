@@ -215,8 +215,6 @@ namespace DsoServer
 		/// Mono wants a virtual method for the interface's vtable placeholder, as in Collection.
 		/// </summary>
 		public virtual void _VtblGap7_9() { throw new NotSupportedException(); }
-
-
 		public void Clone(_ICommon TargetObject, CloneOptions Options) { throw new NotSupportedException(); }
 		public void set_Parent(object p0) { throw new NotSupportedException(); }
 		public _MDStore get_Parent() { throw new NotSupportedException(); }
