@@ -126,6 +126,20 @@ namespace Tests
 			Assert.Equal(new object[] { "first", "second" }, calls.ToArray());
 		}
 
+		[Fact]
+		public void DisposeWithNothingConnectedLeavesTheProvidersUsable()
+		{
+			ConnectionPoint container = new ConnectionPoint();
+			__Database_Event database = (__Database_Event)CreateProvider(typeof(__Database_Event), container);
+			__IROLAPProvider_Event provider = (__IROLAPProvider_Event)CreateProvider(typeof(__IROLAPProvider_Event), container);
+			((IDisposable)database).Dispose();
+			((IDisposable)provider).Dispose();
+
+			database.add_ReportAfter(delegate(ref object JobID, short Severity, bool Succeeded) { });
+			provider.add_ReportAfter(delegate(ref object JobID, short Severity, bool Succeeded) { });
+			Assert.Equal(new int[] { 1, 2 }, Sorted(container.Sinks.Keys));
+		}
+
 		private static int[] Sorted(ICollection keys)
 		{
 			ArrayList list = new ArrayList(keys);

@@ -34,9 +34,9 @@ namespace Microsoft.BIPractices
 						string argument = myArg.Substring(0, location);
 						string value	= myArg.Substring(location + 1);
 						
-						// StringDictionary ignores key case and throws on a repeated switch.
+						// StringDictionary ignores key case, and a repeated switch keeps its last value.
 						// Quotes are stripped anywhere in the value.
-						_commandLineArgs.Add(argument.Trim(), value.Trim().Replace("\"", ""));
+						_commandLineArgs[argument.Trim()] = value.Trim().Replace("\"", "");
 					}
 				}
 			}

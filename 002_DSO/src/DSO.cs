@@ -163,7 +163,7 @@ namespace DSO
 			{
 				// The count is taken before RemoveAt, so count <= 1 below means the list has just
 				// become empty.
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 				int index = 0;
 				if (0 < count)
 				{
@@ -234,7 +234,7 @@ namespace DSO
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 				int index = 0;
 				if (0 < count)
 				{
@@ -294,7 +294,7 @@ namespace DSO
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 				int index = 0;
 				if (0 < count)
 				{
@@ -354,7 +354,7 @@ namespace DSO
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 				int index = 0;
 				if (0 < count)
 				{
@@ -532,7 +532,7 @@ namespace DSO
 			try
 			{
 				// This count is read before removal, so count <= 1 below means no sinks remain.
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 				int index = 0;
 				if (0 < count)
 				{
@@ -594,7 +594,7 @@ namespace DSO
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 				int index = 0;
 				if (0 < count)
 				{
@@ -654,7 +654,7 @@ namespace DSO
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 				int index = 0;
 				if (0 < count)
 				{
@@ -714,7 +714,7 @@ namespace DSO
 			Monitor.Enter(this);
 			try
 			{
-				int count = m_aEventSinkHelpers.Count;
+				int count = (m_aEventSinkHelpers != null) ? m_aEventSinkHelpers.Count : 0;
 				int index = 0;
 				if (0 < count)
 				{
