@@ -11,7 +11,7 @@ namespace DSO
     /// COM import of the column coclass; the runtime creates the native object and every extern
     /// member below dispatches to it, so this class holds no state of its own.
     /// </summary>
-    [ComImport, ClassInterface((short)0), Guid("442F2D8E-2669-4AEA-B45A-675C7DBF5C82")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("442F2D8E-2669-4AEA-B45A-675C7DBF5C82")]
     public class ColumnClass : _Column, Column, _ICommon, POMInterfaces._IOlapObject
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

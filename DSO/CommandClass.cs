@@ -8,7 +8,7 @@ namespace DSO
     /// <summary>
     /// COM import of the command coclass; all members go straight to the native object.
     /// </summary>
-    [ClassInterface((short)0), TypeLibType((short)2), ComImport, Guid("B492C3CA-0195-11D2-89BA-00C04FB9898D")]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("B492C3CA-0195-11D2-89BA-00C04FB9898D")]
     public class CommandClass : _Command, Command
     {
         // Methods

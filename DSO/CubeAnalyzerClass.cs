@@ -5,14 +5,14 @@ using ADODB;
 
 namespace DSO
 {
-    [TypeLibType((short)2), Guid("B492C39C-0195-11D2-89BA-00C04FB9898D"), ClassInterface((short)0), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("B492C39C-0195-11D2-89BA-00C04FB9898D"), ClassInterface(ClassInterfaceType.None), ComImport]
     public class CubeAnalyzerClass : _CubeAnalyzer, CubeAnalyzer
     {
         /// <summary>
-        /// TypeLibFunc flag 0x40 marks the method hidden in the type library, so browsers do not
+        /// TypeLibFunc FHidden marks the method hidden in the type library, so browsers do not
         /// list it.
         /// </summary>
-        [DispId(0x60030002), TypeLibFunc((short)0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60030002), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void CreateRandomRequests();
         /// <summary>
         /// The SQL string goes by ref and may be rewritten by the native call; the result is an ADO

@@ -9,17 +9,17 @@ namespace DSO
     /// exactly this order, and no member may be inserted or removed, or every later call lands on
     /// the wrong native method.
     /// </summary>
-    [ComImport, Guid("E8AC5810-7127-11d2-8A35-00C04FB9898D"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("E8AC5810-7127-11d2-8A35-00C04FB9898D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _CubeAnalyzer
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CreateRandomRequests();
         [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Interface)]
         ADODB.Recordset OpenQueryLogRecordset([In, Out, MarshalAs(UnmanagedType.BStr)] ref string SQLString);
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("E8AC582F-7127-11d2-8A35-00C04FB9898D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC582F-7127-11d2-8A35-00C04FB9898D")]
     public interface _CubeCommand
     {
         /// <summary>
@@ -34,15 +34,15 @@ namespace DSO
         /// relative order here must match the native layout, which differs between interfaces;
         /// compare _CubeDimension, where get_Num precedes set_Num.
         /// </summary>
-        [DispId(0x6803002e), TypeLibFunc((short) 0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803002e), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         void set_Valid([In, Out] ref bool p0);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x6803002e), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6803002e), SpecialName]
         bool get_Valid();
-        [TypeLibFunc((short) 0x40), SpecialName, DispId(0x6803002a), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x6803002a), MethodImpl(MethodImplOptions.InternalCall)]
         void set_Num([In, Out] ref short p0);
-        [DispId(0x6803002a), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), SpecialName]
+        [DispId(0x6803002a), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         short get_Num();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x6003003e)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003003e)]
         void ClearCollections();
         /// <summary>
         /// This is a second reserved block. The gap markers must stay between the same neighbours
@@ -64,24 +64,24 @@ namespace DSO
         void Clone([In, MarshalAs(UnmanagedType.Interface)] _Command TargetObject, [In] CloneOptions Options = CloneOptions.cloneMajorChildren);
     }
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("E8AC582C-7127-11d2-8A35-00C04FB9898D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC582C-7127-11d2-8A35-00C04FB9898D")]
     public interface _CubeDimension
     {
         [SpecialName]
         void _VtblGap7_12();
-        [DispId(0x68030047), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [DispId(0x68030047), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_Valid([In, Out] ref bool p0);
-        [DispId(0x68030047), TypeLibFunc((short) 0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030047), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         bool get_Valid();
         /// <summary>
         /// Here the getter comes before the setter, the reverse of _CubeCommand. Copying the other
         /// interface's order would swap the two calls.
         /// </summary>
-        [SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x6803003d)]
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6803003d)]
         short get_Num();
-        [TypeLibFunc((short) 0x40), DispId(0x6803003d), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6803003d), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_Num([In, Out] ref short p0);
-        [TypeLibFunc((short) 0x40), DispId(0x6003005c), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003005c), MethodImpl(MethodImplOptions.InternalCall)]
         void ClearCollections();
         /// <summary>
         /// Two consecutive gaps are kept as separate members, each reserving its own run of slots,
@@ -103,20 +103,20 @@ namespace DSO
         void Clone([In, MarshalAs(UnmanagedType.Interface)] _Dimension TargetObject, [In] CloneOptions Options = CloneOptions.cloneMajorChildren);
     }
 
-    [Guid("E8AC582E-7127-11d2-8A35-00C04FB9898D"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("E8AC582E-7127-11d2-8A35-00C04FB9898D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _CubeGroup
     {
         [SpecialName]
         void _VtblGap7_12();
-        [DispId(0x68030031), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [DispId(0x68030031), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_Valid([In, Out] ref bool p0);
-        [TypeLibFunc((short) 0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030031)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030031)]
         bool get_Valid();
-        [DispId(0x6803002d), TypeLibFunc((short) 0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803002d), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         void set_Num([In, Out] ref short p0);
-        [DispId(0x6803002d), TypeLibFunc((short) 0x40), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6803002d), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         short get_Num();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60030045)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030045)]
         void ClearCollections();
         [SpecialName]
         void _VtblGap38_12();
@@ -142,7 +142,7 @@ namespace DSO
         void Clone([MarshalAs(UnmanagedType.Interface), In] _Role TargetObject, [In] CloneOptions Options = CloneOptions.cloneMajorChildren);
     }
 
-    [Guid("E8AC582B-7127-11d2-8A35-00C04FB9898D"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("E8AC582B-7127-11d2-8A35-00C04FB9898D"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _CubeLevel
     {
         [SpecialName]
@@ -151,64 +151,64 @@ namespace DSO
         /// Validation reports problems through the returned code rather than by throwing, so
         /// callers must inspect the value.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x60030063)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030063)]
         ValidateErrorCodes Validate();
         /// <summary>
         /// Setters in this file take their argument by ref, so a variable must be passed and may be
         /// changed by the call.
         /// </summary>
-        [SpecialName, TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030059)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030059)]
         void set_UniqueItems([In, Out] ref bool p0);
-        [DispId(0x68030050), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [DispId(0x68030050), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_Valid([In, Out] ref bool p0);
-        [DispId(0x68030050), SpecialName, TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x68030050), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         bool get_Valid();
-        [SpecialName, TypeLibFunc((short) 0x40), DispId(0x68030059), MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030059), MethodImpl(MethodImplOptions.InternalCall)]
         bool get_UniqueItems();
-        [DispId(0x60030065), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x60030065), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearCollections();
         [SpecialName]
         void _VtblGap62_12();
     }
 
-    [Guid("E8AC5830-7127-11d2-8A35-00C04FB9898D"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("E8AC5830-7127-11d2-8A35-00C04FB9898D"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _CubeMeasure
     {
         [SpecialName]
         void _VtblGap7_12();
-        [SpecialName, DispId(0x6803004e), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName, DispId(0x6803004e), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         bool get_Valid();
-        [TypeLibFunc((short) 0x40), SpecialName, DispId(0x6803004e), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x6803004e), MethodImpl(MethodImplOptions.InternalCall)]
         void set_Valid([In, Out] ref bool p0);
         /// <summary>
         /// The string comes back as a BSTR that the marshaler converts and frees, so the caller
         /// receives an ordinary managed string.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), SpecialName, DispId(0x68030049)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x68030049)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_SourceField();
-        [DispId(0x68030049), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40)]
+        [DispId(0x68030049), SpecialName, MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_SourceField([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
-        [TypeLibFunc((short) 0x40), DispId(0x68030048), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030048), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_AggregationColumn();
-        [TypeLibFunc((short) 0x40), DispId(0x68030048), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030048), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         void set_AggregationColumn([MarshalAs(UnmanagedType.BStr), In, Out] ref string p0);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030047), SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030047), SpecialName]
         short get_ColumnType();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030047)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x68030047)]
         void set_ColumnType([In, Out] ref short p0);
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030040), SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030040), SpecialName]
         short get_Num();
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030040), SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030040), SpecialName]
         void set_Num([In, Out] ref short p0);
-        [TypeLibFunc((short) 0x40), DispId(0x60030059), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030059), MethodImpl(MethodImplOptions.InternalCall)]
         void ClearCollections();
         [SpecialName]
         void _VtblGap50_12();
     }
 
-    [Guid("E8AC5856-7127-11d2-8A35-00C04FB9898D"), ComImport, TypeLibType((short) 0x10d0)]
+    [Guid("E8AC5856-7127-11d2-8A35-00C04FB9898D"), ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _DBCommand
     {
         /// <summary>
@@ -227,29 +227,29 @@ namespace DSO
         /// AssumeInsert is an optional by-ref parameter, so any value written back during the save
         /// is visible to the caller.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0x60030035), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030035), MethodImpl(MethodImplOptions.InternalCall)]
         void SaveObject([In, Out, Optional] ref bool AssumeInsert);
-        [DispId(0x68030025), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [DispId(0x68030025), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         void set_Valid([In, Out] ref bool p0);
-        [SpecialName, DispId(0x68030025), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName, DispId(0x68030025), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         bool get_Valid();
-        [TypeLibFunc((short) 0x40), SpecialName, DispId(0x68030022), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x68030022), MethodImpl(MethodImplOptions.InternalCall)]
         void set_Num([In, Out] ref short p0);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030022), TypeLibFunc((short) 0x40), SpecialName]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x68030022), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         short get_Num();
-        [TypeLibFunc((short) 0x40), DispId(0x60030037), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030037), MethodImpl(MethodImplOptions.InternalCall)]
         void Edit();
         /// <summary>
         /// obj must be marshaled as IDispatch. Being by-ref, it can be replaced by a different
         /// object on return.
         /// </summary>
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030038)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030038)]
         void EditNewChild([In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object obj);
         [DispId(0x6003003a), MethodImpl(MethodImplOptions.InternalCall)]
         void LockObject([In] OlapLockTypes LockType, [MarshalAs(UnmanagedType.BStr), In] string LockDescription);
-        [DispId(0x6003003b), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6003003b), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         void UnlockObject();
-        [TypeLibFunc((short) 0x40), DispId(0x6003003e), MethodImpl(MethodImplOptions.InternalCall)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003003e), MethodImpl(MethodImplOptions.InternalCall)]
         void ClearCollections();
         [SpecialName]
         void _VtblGap43_9();

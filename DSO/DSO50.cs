@@ -8,7 +8,7 @@ namespace DSO
     /// COM import of the cube's dual interface. Declaration order fixes the vtable slot each call
     /// uses, so members must never be reordered, added or removed between the gap placeholders.
     /// </summary>
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("E8AC5831-7127-11D2-8A35-00C04FB9898D")]
     [ComImport()]
     public interface _Cube
@@ -24,14 +24,14 @@ namespace DSO
         void Clone([In()] [MarshalAs(UnmanagedType.Interface)] Cube TargetObject, [In()] CloneOptions Options = CloneOptions.cloneMajorChildren);
         
         [DispId(1610809457)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool SaveObject([In()] [Optional()] [Out()] ref bool AssumeInsert);
         
         /// <summary>
         /// The getter and setter share one DispId because they are the two halves of a single COM
         /// property. The same pairing holds for every get_/set_ pair here.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027172)]
         bool get_Valid();
         
@@ -40,56 +40,56 @@ namespace DSO
         /// assignable variable. The server may write a value back into it.
         /// </summary>
         [DispId(1745027172)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Valid([In()] [Out()] ref bool p0);
         
         [DispId(1610809461)]
         void LockObject([In()] OlapLockTypes LockType, [In()] [MarshalAs(UnmanagedType.BStr)] string LockDescription);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809462)]
         void UnlockObject();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027149)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_DataSource();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027149)]
         void set_DataSource([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string p0);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027146)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_FactTable();
         
         [DispId(1745027146)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_FactTable([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string p0);
         
         [DispId(1745027144)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int get_FactTableSize();
         
         [DispId(1745027144)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_FactTableSize([In()] [Out()] ref int p0);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027142)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_Where();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1745027142)]
         void set_Where([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string p0);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809491)]
         void CreateRandomRequests();
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809492)]
         ValidateErrorCodes Validate();
         
@@ -97,31 +97,31 @@ namespace DSO
         /// ProcessOption is marked Optional but has no C# default. Callers from C# still have to
         /// supply a value unless they call late-bound.
         /// </summary>
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809493)]
         void ProcessCache([In()] [Optional()] ProcessTypes ProcessOption);
         
         [DispId(1610809494)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Process([In()] [Optional()] ProcessTypes ProcessOption);
         
         [DispId(1745027137)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_Committed();
         
         [DispId(1745027137)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Committed([In()] [Out()] ref bool p0);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809508)]
         bool RemoveDeletedPartitionsFromServer([In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref MSOLAPADMINLib2.Cube cb);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809509)]
         bool MergePartitions([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string SourcePartitionName, [In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string TargetPartitionName, [In()] [Out()] ref bool checkPartitions);
         
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809511)]
         void ClearCollections();
         
@@ -166,7 +166,7 @@ namespace DSO
     /// COM import of the column interface. Its layout rules match the cube's: declaration order is
     /// the vtable order.
     /// </summary>
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("932B8CFB-DAD2-4CEA-A963-82B057760865")]
     [ComImport()]
     public interface _Column
@@ -314,7 +314,7 @@ namespace DSO
     /// COM import of the command interface. It has no gap placeholders, so its first method
     /// occupies the first declared slot.
     /// </summary>
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("E8AC5811-7127-11D2-8A35-00C04FB9898D")]
     [ComImport()]
     public interface _Command

@@ -9,7 +9,7 @@ namespace DSO
     /// Member order is binding: a ComImport interface maps each declared method to the next vtable
     /// slot, so reordering, adding or removing any member here calls the wrong native function.
     /// </summary>
-    [ComImport, TypeLibType((short)0x10d0), Guid("E8AC582D-7127-11D2-8A35-00C04FB9898D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC582D-7127-11D2-8A35-00C04FB9898D")]
     public interface _DBGroup
     {
         /// <summary>
@@ -21,28 +21,28 @@ namespace DSO
         [DispId(0x60030038)]
         void Clone([In, MarshalAs(UnmanagedType.Interface)] _ICommon TargetObject, [In] CloneOptions Options = CloneOptions.cloneMajorChildren);
         /// <summary>
-        /// TypeLibFunc 0x40 marks members the type library hides; they still occupy their vtable
+        /// TypeLibFunc FHidden marks members the type library hides; they still occupy their vtable
         /// slot and must stay declared.
         /// </summary>
-        [TypeLibFunc((short)0x40), DispId(0x6003003b)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003003b)]
         void SaveObject([Optional, In, Out] ref bool AssumeInsert);
         /// <summary>
         /// COM properties appear as set_ and get_ pairs sharing one DispId; both methods keep their
         /// own vtable slots, and the pair order follows the type library.
         /// </summary>
-        [SpecialName, DispId(0x6803002f), TypeLibFunc((short)0x40)]
+        [SpecialName, DispId(0x6803002f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Valid([In, Out] ref bool p0);
-        [SpecialName, DispId(0x6803002f), TypeLibFunc((short)0x40)]
+        [SpecialName, DispId(0x6803002f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_Valid();
-        [DispId(0x6803002b), SpecialName, TypeLibFunc((short)0x40)]
+        [DispId(0x6803002b), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Num([In, Out] ref short p0);
-        [DispId(0x6803002b), TypeLibFunc((short)0x40), SpecialName]
+        [DispId(0x6803002b), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         short get_Num();
         [DispId(0x6003003e)]
         void LockObject([In] OlapLockTypes LockType, [MarshalAs(UnmanagedType.BStr), In] string LockDescription);
-        [DispId(0x6003003f), TypeLibFunc((short)0x40)]
+        [DispId(0x6003003f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void UnlockObject();
-        [DispId(0x60030042), TypeLibFunc((short)0x40)]
+        [DispId(0x60030042), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearCollections();
         /// <summary>
         /// Skips the slots between ClearCollections and SetPermissions; removing it shifts
@@ -60,7 +60,7 @@ namespace DSO
     /// The data source interface exposes connection and query members; its vtable begins after a
     /// gap of seven slots like the other interfaces here.
     /// </summary>
-    [ComImport, TypeLibType((short)0x10d0), Guid("E8AC5818-7127-11D2-8A35-00C04FB9898D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC5818-7127-11D2-8A35-00C04FB9898D")]
     public interface _DataSource
     {
         [SpecialName]
@@ -84,14 +84,14 @@ namespace DSO
         /// </summary>
         [DispId(0x60030046)]
         bool IsConnected([Optional, MarshalAs(UnmanagedType.BStr), Out, In] ref string ErrorMsg);
-        [DispId(0x6003004a), TypeLibFunc((short)0x40)]
+        [DispId(0x6003004a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool Connect([Optional, MarshalAs(UnmanagedType.BStr), Out, In] ref string ErrorMsg);
-        [DispId(0x6003004b), TypeLibFunc((short)0x40)]
+        [DispId(0x6003004b), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool Disconnect();
         [return: MarshalAs(UnmanagedType.BStr)]
-        [DispId(0x60030050), TypeLibFunc((short)0x40)]
+        [DispId(0x60030050), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         string ExecuteQuery([MarshalAs(UnmanagedType.BStr), In] string query, [Optional, MarshalAs(UnmanagedType.Interface), In, IDispatchConstant] Connection alternativeConnection);
-        [DispId(0x60030051), TypeLibFunc((short)0x40)]
+        [DispId(0x60030051), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         Recordset OpenRecordset([MarshalAs(UnmanagedType.BStr), In] string query, [Optional, MarshalAs(UnmanagedType.BStr), In, Out] ref string ErrorMsg);
         [DispId(0x60030053)]
@@ -102,14 +102,14 @@ namespace DSO
         /// server_srcs is in/out, so the callee may replace the collection reference the caller
         /// passed; forceUpdate defaults to false when omitted.
         /// </summary>
-        [DispId(0x60030059), TypeLibFunc((short)0x40)]
+        [DispId(0x60030059), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool Commit([MarshalAs(UnmanagedType.Interface), Out, In] ref Sources server_srcs, [Optional, DefaultParameterValue(false), In, Out] ref bool forceUpdate);
-        [TypeLibFunc((short)0x40), DispId(0x6003005d)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003005d)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string QuotedName([MarshalAs(UnmanagedType.BStr), In] string Name);
-        [DispId(0x6003005e), TypeLibFunc((short)0x40)]
+        [DispId(0x6003005e), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void PrintProperties();
-        [DispId(0x6003005f), TypeLibFunc((short)0x40)]
+        [DispId(0x6003005f), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearCollections();
     }
 
@@ -117,20 +117,20 @@ namespace DSO
     /// Database members include transaction control; BeginTrans, CommitTrans, CommitTransEx and
     /// Rollback keep their relative slot positions here.
     /// </summary>
-    [ComImport, TypeLibType((short)0x10d0), Guid("E8AC5820-7127-11D2-8A35-00C04FB9898D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC5820-7127-11D2-8A35-00C04FB9898D")]
     public interface _Database
     {
         [SpecialName]
         void _VtblGap7_12();
         [DispId(0x60030054)]
         void Clone([In, MarshalAs(UnmanagedType.Interface)] _ICommon TargetObject, [In] CloneOptions Options = CloneOptions.cloneMajorChildren);
-        [SpecialName, TypeLibFunc((short)0x40), DispId(0x68030049)]
+        [SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030049)]
         void set_Valid([In, Out] ref bool p0);
-        [TypeLibFunc((short)0x40), DispId(0x68030049), SpecialName]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030049), SpecialName]
         bool get_Valid();
-        [TypeLibFunc((short)0x40), SpecialName, DispId(0x68030038)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x68030038)]
         bool get_Committed();
-        [SpecialName, DispId(0x68030038), TypeLibFunc((short)0x40)]
+        [SpecialName, DispId(0x68030038), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Committed([In, Out] ref bool p0);
         /// <summary>
         /// ProcessOption is optional; when omitted the marshaller passes the enum default, which is
@@ -140,17 +140,17 @@ namespace DSO
         void Process([In, Optional] ProcessTypes ProcessOption);
         [DispId(0x6003007d)]
         void BeginTrans();
-        [DispId(0x60030080), TypeLibFunc((short)0x40)]
+        [DispId(0x60030080), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void CommitTrans_DeleteInvalidCubes([MarshalAs(UnmanagedType.BStr), In, Out] ref string CommitString);
         [DispId(0x6003008c)]
         void CommitTrans();
-        [DispId(0x6003008d), TypeLibFunc((short)0x40)]
+        [DispId(0x6003008d), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool Rollback();
-        [TypeLibFunc((short)0x40), DispId(0x60030098)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030098)]
         void ClearCollections();
         [DispId(0x60030099)]
         void LockObject([In] OlapLockTypes LockType, [MarshalAs(UnmanagedType.BStr), In] string LockDescription);
-        [TypeLibFunc((short)0x40), DispId(0x6003009a)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003009a)]
         void UnlockObject();
         /// <summary>
         /// Two consecutive gaps stand for separate runs of unused slots; merging them into one
@@ -174,7 +174,7 @@ namespace DSO
         void CommitTransEx([Optional, In] ProcessTypes Options);
     }
 
-    [ComImport, TypeLibType((short)0x10d0), Guid("E8AC5828-7127-11D2-8A35-00C04FB9898D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC5828-7127-11D2-8A35-00C04FB9898D")]
     public interface _DbDimension
     {
         [SpecialName]
@@ -234,30 +234,30 @@ namespace DSO
     /// The level interface starts with a gap of seven slots at slot 15, not 12, so its first real
     /// member sits three slots later than in the other interfaces.
     /// </summary>
-    [ComImport, TypeLibType((short)0x10d0), Guid("E8AC582A-7127-11D2-8A35-00C04FB9898D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC582A-7127-11D2-8A35-00C04FB9898D")]
     public interface _DbLevel
     {
         [SpecialName]
         void _VtblGap7_15();
-        [TypeLibFunc((short)0x40), SpecialName, DispId(0x68030061)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName, DispId(0x68030061)]
         void set_Valid([In, Out] ref bool p0);
-        [DispId(0x68030061), TypeLibFunc((short)0x40), SpecialName]
+        [DispId(0x68030061), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         bool get_Valid();
-        [DispId(0x6803005a), SpecialName, TypeLibFunc((short)0x40)]
+        [DispId(0x6803005a), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short get_Num();
-        [DispId(0x6803005a), TypeLibFunc((short)0x40), SpecialName]
+        [DispId(0x6803005a), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         void set_Num([In, Out] ref short p0);
-        [DispId(0x6003006a), TypeLibFunc((short)0x40)]
+        [DispId(0x6003006a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         ValidateErrorCodes Validate();
-        [SpecialName, DispId(0x6803004d), TypeLibFunc((short)0x40)]
+        [SpecialName, DispId(0x6803004d), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_IsAll();
-        [DispId(0x6803004d), TypeLibFunc((short)0x40), SpecialName]
+        [DispId(0x6803004d), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         void set_IsAll([In, Out] ref bool p0);
-        [SpecialName, DispId(0x68030049), TypeLibFunc((short)0x40)]
+        [SpecialName, DispId(0x68030049), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_UniqueItems();
-        [DispId(0x68030049), TypeLibFunc((short)0x40), SpecialName]
+        [DispId(0x68030049), TypeLibFunc(TypeLibFuncFlags.FHidden), SpecialName]
         void set_UniqueItems([In, Out] ref bool p0);
-        [DispId(0x60030074), TypeLibFunc((short)0x40)]
+        [DispId(0x60030074), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearCollections();
         /// <summary>
         /// Trailing gap keeps the declared slot range complete after ClearCollections; nothing can

@@ -11,10 +11,10 @@ namespace DSO {
     /// object, and its lifetime follows the wrapper's reference counting, not ordinary managed
     /// ownership.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B492C3B6-0195-11D2-89BA-00C04FB9898D")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class DbDimensionClass : _DbDimension, DbDimension, POMInterfaces._IOlapDimension, _ICommon, _Dimension, POMInterfaces._IOlapObject {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern void _DbDimension._VtblGap7_12();

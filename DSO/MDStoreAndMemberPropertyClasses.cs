@@ -112,8 +112,8 @@ namespace DSO {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B492C38C-0195-11D2-89BA-00C04FB9898D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class MDStoreClass : _MDStore, MDStore {
         
         /// <summary>
@@ -233,15 +233,15 @@ namespace DSO {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6D9E0B40-6D07-11D2-88E2-00104BCC5A9C")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class MemberPropertyClass : _MemberProperty, MemberProperty, POMInterfaces._IOlapObject, _ICommon, POMInterfaces._IOlapLevel {
         
         /// <summary>
-        /// TypeLibFunc value 64 hides this member from type-library browsers. It is still callable.
+        /// TypeLibFunc FHidden hides this member from type-library browsers. It is still callable.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809399)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void ClearCollections();
         
         /// <summary>

@@ -175,7 +175,7 @@ namespace DSO
 	/// 
     [ComImport]
     [Guid("E8AC5837-7127-11d2-8a35-00c04fb9898d")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Aggregation
     {
         /// <summary>
@@ -192,7 +192,7 @@ namespace DSO
         /// COM property. They are declared as methods, so they have to stay in their slot order.
         /// </summary>
         [DispId(1745027171)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_Valid();
 
         /// <summary>
@@ -200,7 +200,7 @@ namespace DSO
         /// not a literal.
         /// </summary>
         [DispId(1745027171)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Valid([In][Out] ref bool p0);
 
         /// <summary>
@@ -208,16 +208,16 @@ namespace DSO
         /// here, and that order has to be kept.
         /// </summary>
         [DispId(1745027165)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_DatasetName([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
 
         [DispId(1745027165)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_DatasetName();
 
         [DispId(1610809472)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearCollections();
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace DSO
 	/// 
     [ComImport]
     [Guid("E8AC5835-7127-11d2-8a35-00c04fb9898d")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _AggregationDimension
     {
         /// <summary>
@@ -279,11 +279,11 @@ namespace DSO
         /// even where member names match.
         /// </summary>
         [DispId(1745027138)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_Valid();
 
         [DispId(1745027138)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Valid([In][Out] ref bool p0);
 
         /// <summary>
@@ -291,11 +291,11 @@ namespace DSO
         /// problem found.
         /// </summary>
         [DispId(1610809428)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         ValidateErrorCodes Validate();
 
         [DispId(1610809435)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearCollections();
 
         [DispId(1610809625)]
@@ -324,7 +324,7 @@ namespace DSO
 	/// 
     [ComImport]
     [Guid("E8AC5834-7127-11d2-8a35-00c04fb9898d")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _AggregationLevel
     {
         /// <summary>
@@ -333,15 +333,15 @@ namespace DSO
         /// the other interfaces.
         /// </summary>
         [DispId(1745027144)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Valid([In][Out] ref bool p0);
 
         [DispId(1745027144)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_Valid();
 
         [DispId(1610809438)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearCollections();
     }
 
@@ -351,15 +351,15 @@ namespace DSO
 	/// 
     [ComImport]
     [Guid("E8AC5836-7127-11d2-8a35-00c04fb9898d")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _AggregationMeasure
     {
         [DispId(1745027139)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Valid([In][Out] ref bool p0);
 
         [DispId(1745027139)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool get_Valid();
 
         /// <summary>
@@ -367,12 +367,12 @@ namespace DSO
         /// Valid.
         /// </summary>
         [DispId(1745027136)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_SourceField();
 
         [DispId(1745027136)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_SourceField([In][Out][MarshalAs(UnmanagedType.BStr)] ref string p0);
 
         /// <summary>
@@ -380,15 +380,15 @@ namespace DSO
         /// through it.
         /// </summary>
         [DispId(1745027134)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void set_Num([In][Out] ref short p0);
 
         [DispId(1745027134)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         short get_Num();
 
         [DispId(1610809428)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void ClearCollections();
     }
 }

@@ -8,7 +8,7 @@ namespace DSO
     /// <summary>
     /// The vtable order is fixed by the type library, so members must not be reordered.
     /// </summary>
-    [ComImport, Guid("E8AC5814-7127-11D2-8A35-00C04FB9898D"), TypeLibType((short) 0x10d0), InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [ComImport, Guid("E8AC5814-7127-11D2-8A35-00C04FB9898D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface _PartitionAnalyzer
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030005)]

@@ -9,20 +9,20 @@ namespace DSO
     /// Dual COM interface whose vtable order must match the type library. Its members mirror those
     /// of _Partition.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 0x10d0), Guid("E8AC5833-7127-11D2-8A35-00C04FB9898D"), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC5833-7127-11D2-8A35-00C04FB9898D"), ComImport]
     public interface _PartitionDimension
     {
         /// <summary>
         /// Value is passed by reference to match the type library. Its DispId is shared with
         /// get_Valid.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc((short) 0x40), DispId(0x68030045)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030045)]
         void set_Valid([In, Out] ref bool p0);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc((short) 0x40), DispId(0x68030045)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), SpecialName, TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x68030045)]
         bool get_Valid();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x60030054)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x60030054)]
         ValidateErrorCodes Validate();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc((short) 0x40), DispId(0x6003005a)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x6003005a)]
         void ClearCollections();
         /// <summary>
         /// When Options is omitted, the server chooses the processing type.

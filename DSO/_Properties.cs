@@ -9,7 +9,7 @@ namespace DSO
     /// <summary>
     /// Enumeration goes through the DispId -4 member, so foreach works over the COM collection.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x10d0), InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("E8AC57FF-7127-11D2-8A35-00C04FB9898D")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("E8AC57FF-7127-11D2-8A35-00C04FB9898D")]
     public interface _Properties : IEnumerable
     {
         /// <summary>
@@ -29,7 +29,7 @@ namespace DSO
         /// <summary>
         /// The custom marshaler converts the COM enumerator into an IEnumerator.
         /// </summary>
-        [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         IEnumerator GetEnumerator();
     }

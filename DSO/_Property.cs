@@ -5,7 +5,7 @@ namespace DSO
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
 
-    [InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("E8AC57FE-7127-11D2-8A35-00C04FB9898D"), TypeLibType((short) 0x10d0), ComImport]
+    [InterfaceType(ComInterfaceType.InterfaceIsDual), Guid("E8AC57FE-7127-11D2-8A35-00C04FB9898D"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface _Property
     {
         /// <summary>

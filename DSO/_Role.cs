@@ -8,7 +8,7 @@ namespace DSO
     /// <summary>
     /// Dual COM interface; member order must match the type library.
     /// </summary>
-    [TypeLibType((short) 0x10d0), Guid("E8AC580F-7127-11D2-8A35-00C04FB9898D"), InterfaceType(ComInterfaceType.InterfaceIsDual), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E8AC580F-7127-11D2-8A35-00C04FB9898D"), InterfaceType(ComInterfaceType.InterfaceIsDual), ComImport]
     public interface _Role
     {
         [DispId(0x60030009), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace DSO
     /// <summary>
     /// Dual COM interface with its own GUID; vtable order must be kept.
     /// </summary>
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType((short) 0x10d0), Guid("B7B6AAD7-6E4C-4415-A61A-F6FC01A16E68")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("B7B6AAD7-6E4C-4415-A61A-F6FC01A16E68")]
     public interface _RoleCommand
     {
         /// <summary>
