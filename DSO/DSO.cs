@@ -114,14 +114,8 @@ namespace DSO
 		/// </summary>
 		private void Init()
 		{
-			UCOMIConnectionPoint ppCP = null;
-			Guid riid = new Guid(new byte[16]
-			{
-				33, 88, 172, 232, 39, 113, 210, 17, 138, 53,
-				0, 192, 79, 185, 137, 141
-			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = ppCP;
+			Guid riid = typeof(__Database).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -139,12 +133,10 @@ namespace DSO
 					Init();
 				}
 				__Database_SinkHelper sinkHelper = new __Database_SinkHelper();
-				int pdwCookie = default(int);
 				// Advise runs before the sink is listed, so if Advise throws, the sink never
 				// enters the list. An event that arrives before the delegate is assigned is
 				// dropped by the sink's null check.
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ReportAfterDelegate = handler;
 				// Every add makes a new sink and cookie. Adding the same handler twice gives two
 				// connections, and two removes are needed to undo it.
@@ -217,9 +209,7 @@ namespace DSO
 					Init();
 				}
 				__Database_SinkHelper sinkHelper = new __Database_SinkHelper();
-				int pdwCookie = default(int);
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ReportErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -277,9 +267,7 @@ namespace DSO
 					Init();
 				}
 				__Database_SinkHelper sinkHelper = new __Database_SinkHelper();
-				int pdwCookie = default(int);
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ReportProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -337,9 +325,7 @@ namespace DSO
 					Init();
 				}
 				__Database_SinkHelper sinkHelper = new __Database_SinkHelper();
-				int pdwCookie = default(int);
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ReportBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -488,14 +474,8 @@ namespace DSO
 		/// </summary>
 		private void Init()
 		{
-			UCOMIConnectionPoint ppCP = null;
-			Guid riid = new Guid(new byte[16]
-			{
-				23, 88, 172, 232, 39, 113, 210, 17, 138, 53,
-				0, 192, 79, 185, 137, 141
-			});
-			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
-			m_ConnectionPoint = ppCP;
+			Guid riid = typeof(__IROLAPProvider).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -510,11 +490,9 @@ namespace DSO
 					Init();
 				}
 				__IROLAPProvider_SinkHelper sinkHelper = new __IROLAPProvider_SinkHelper();
-				int pdwCookie = default(int);
 				// If Advise throws, the sink is never listed. An event that arrives before the
 				// delegate is set is ignored.
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ReportAfterDelegate = handler;
 				// Each add gets its own sink and cookie, so a duplicate handler needs a matching
 				// number of removes.
@@ -577,9 +555,7 @@ namespace DSO
 					Init();
 				}
 				__IROLAPProvider_SinkHelper sinkHelper = new __IROLAPProvider_SinkHelper();
-				int pdwCookie = default(int);
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ReportErrorDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -637,9 +613,7 @@ namespace DSO
 					Init();
 				}
 				__IROLAPProvider_SinkHelper sinkHelper = new __IROLAPProvider_SinkHelper();
-				int pdwCookie = default(int);
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ReportProgressDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}
@@ -697,9 +671,7 @@ namespace DSO
 					Init();
 				}
 				__IROLAPProvider_SinkHelper sinkHelper = new __IROLAPProvider_SinkHelper();
-				int pdwCookie = default(int);
-				m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
-				sinkHelper.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sinkHelper, out sinkHelper.m_dwCookie);
 				sinkHelper.m_ReportBeforeDelegate = handler;
 				m_aEventSinkHelpers.Add(sinkHelper);
 			}

@@ -14,10 +14,9 @@ namespace Microsoft.BIPractices
 		{
 			_commandLineArgs = new StringDictionary();
 
-			string input		= CommandLineArgs;
 			// Splitting on '/' also splits any value that contains a slash. The executable path is
 			// the first piece and is stored only if it holds a colon.
-			string[] arglist	= input.Split(new char[]{'/'});
+			string[] arglist	= CommandLineArgs.Split(new char[]{'/'});
 
 			foreach (string arg in arglist)
 			{
